@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using RPCS3_Character_Editor_REVAMPED;
@@ -9,14 +11,36 @@ using Xunit;
 
 public class EditorTests
 {
-    /// <summary>Shows Form1, so that Form1_Load runs, and reaches its private controls.</summary>
+    /// <summary>
+    /// Starts the emulator stand-in when asked, then shows Form1, so that Form1_Load runs and
+    /// attaches to it, and reaches Form1's private controls.
+    /// </summary>
     sealed class Editor : IDisposable
     {
         public readonly Form1 Form = new Form1();
+        readonly Process emulator;
 
-        public Editor()
+        public Editor(bool withEmulator = false)
         {
+            if (withEmulator)
+            {
+                emulator = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rpcs3"))
+                {
+                    UseShellExecute = false,
+                    RedirectStandardInput = true,
+                    RedirectStandardOutput = true
+                });
+                // The stand-in prints its pid once its memory is mapped.
+                emulator.StandardOutput.ReadLine();
+            }
             Form.Show();
+        }
+
+        /// <summary>The stand-in's bytes at a hex address, as it prints them.</summary>
+        public string Read(string address, int count)
+        {
+            emulator.StandardInput.WriteLine(address + " " + count);
+            return emulator.StandardOutput.ReadLine();
         }
 
         public T Get<T>(string name)
@@ -37,6 +61,11 @@ public class EditorTests
         public void Dispose()
         {
             Form.Dispose();
+            if (emulator != null)
+            {
+                emulator.Kill();
+                emulator.WaitForExit();
+            }
         }
     }
 
@@ -64,6 +93,71 @@ public class EditorTests
             editor.Get<TrackBar>("trackBar1").Value = 4;
             editor.Click("metroButton11");
             Assert.Equal(new[] { "9999999999", "0.8", "-999999999" }, editor.Boxes());
+        }
+    }
+
+    [Fact]
+    public void SetRgbWritesTheChosenPartsColour()
+    {
+        using (var editor = new Editor(true))
+        {
+            editor.Get<ComboBox>("metroComboBox1").SelectedItem = "Shirt";
+            editor.Get<TextBox>("metroTextBox1").Text = "1";
+            editor.Get<TextBox>("metroTextBox2").Text = "0,5";
+            editor.Click("metroButton2");
+            Assert.Equal("00 00 00 00 00 00 00 00 00 00 00 00", editor.Read("0x330070270", 12));
+            editor.Get<TextBox>("metroTextBox3").Text = "2";
+            editor.Click("metroButton2");
+            Assert.Equal("3F 80 00 00 3F 00 00 00 40 00 00 00", editor.Read("0x330070270", 12));
+        }
+    }
+
+    [Fact]
+    public void SetOtherWritesTheToggles()
+    {
+        using (var editor = new Editor(true))
+        {
+            var seed = new Memory.Mem();
+            seed.OpenProcess(seed.GetProcIdFromName("rpcs3"));
+            seed.WriteBytes("0x401565AC8", new byte[] { 0xFF }, "");
+            editor.Click("metroButton1");
+            Assert.Equal("00", editor.Read("0x401565AC8", 1));
+            editor.Get<ComboBox>("metroComboBox2").SelectedItem = "Motorized Difficulty";
+            editor.Click("metroButton1");
+            Assert.Equal("03", editor.Read("0x3300746DF", 1));
+            Assert.Equal("03", editor.Read("0x330085447", 1));
+        }
+    }
+
+    [Fact]
+    public void SetClothingWritesTheItemForTheChosenGender()
+    {
+        using (var editor = new Editor(true))
+        {
+            editor.Get<ComboBox>("metroComboBox3").SelectedItem = "Dr Pepper Hat";
+            editor.Get<RadioButton>("metroRadioButton2").Checked = true;
+            editor.Click("metroButton3");
+            Assert.Equal("D7 D8 BA 03 1C D0 97 CD 2C 7F 38 17 00 09 2E 2C", editor.Read("0x3018E4440", 16));
+            editor.Get<RadioButton>("metroRadioButton1").Checked = true;
+            editor.Click("metroButton3");
+            Assert.Equal("FB 7C F1 AE 12 3F 35 36 2C 7F 38 17 00 09 2E 2C", editor.Read("0x3018E4440", 16));
+        }
+    }
+
+    [Fact]
+    public void AppearanceButtonsWriteTheirFloats()
+    {
+        using (var editor = new Editor(true))
+        {
+            editor.Get<TabControl>("metroTabControl1").SelectedIndex = 1;
+            editor.Click("metroButton4");
+            Assert.Equal("00 00 00 00", editor.Read("0x330060070", 4));
+            editor.Get<TextBox>("metroTextBox4").Text = "2";
+            editor.Click("metroButton4");
+            Assert.Equal("40 00 00 00", editor.Read("0x330060070", 4));
+            editor.Get<TextBox>("metroTextBox8").Text = "0,5";
+            editor.Click("metroButton18");
+            Assert.Equal("3F 00 00 00", editor.Read("0x3300600A4", 4));
         }
     }
 }
