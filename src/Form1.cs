@@ -245,8 +245,10 @@ namespace RPCS3_Character_Editor_REVAMPED
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // On .NET Framework, Process.Start with a URL string goes through the shell, which
-            // opens the default browser.
+            // On .NET Framework under Windows, Process.Start with a URL string goes through the
+            // shell, which opens the default browser. Mono's shell path throws for a URL, so on
+            // Linux xdg-open opens it.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) { Process.Start("xdg-open", "https://community.example/invite"); return; }
             Process.Start("https://community.example/invite");
         }
 

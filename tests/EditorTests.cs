@@ -160,4 +160,22 @@ public class EditorTests
             Assert.Equal("3F 00 00 00", editor.Read("0x3300600A4", 4));
         }
     }
+
+    [Fact]
+    public void LinkHandsTheCommunityPageToTheBrowser()
+    {
+        string browser = Path.Combine(Path.GetTempPath(), "browser-" + Guid.NewGuid().ToString("N"));
+        File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" > \"$0.tmp\" && mv \"$0.tmp\" \"$0.url\"\n");
+        Process.Start("chmod", "+x " + browser).WaitForExit();
+        Environment.SetEnvironmentVariable("BROWSER", browser);
+        using (var editor = new Editor())
+        {
+            var link = editor.Get<LinkLabel>("linkLabel1");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+        for (int i = 0; i < 100 && !File.Exists(browser + ".url"); i++)
+            System.Threading.Thread.Sleep(100);
+        Assert.Equal("https://community.example/invite\n", File.ReadAllText(browser + ".url"));
+    }
 }
