@@ -53,9 +53,13 @@ namespace RPCS3_Character_Editor_REVAMPED
             metroComboBox3.SelectedIndex = 0;
 
             // Looks up the emulator process by name and opens it; every later WriteBytes call acts
-            // on the process opened here.
+            // on the process opened here. While it can't be opened, the user is asked to start the
+            // emulator and retry; after Cancel every write does nothing.
             int PROCID = mem.GetProcIdFromName("rpcs3");
-            mem.OpenProcess(PROCID);
+            while (!mem.OpenProcess(PROCID) && MessageBox.Show("Can't attach to rpcs3, so nothing can be written. Start it, then press Retry.", this.Text, MessageBoxButtons.RetryCancel, MessageBoxIcon.Warning) == DialogResult.Retry)
+            {
+                PROCID = mem.GetProcIdFromName("rpcs3");
+            }
         }
 
         private void metroComboBox2_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RPCS3_Character_Editor_REVAMPED;
@@ -12,28 +13,49 @@ using Xunit;
 public class EditorTests
 {
     /// <summary>
-    /// Starts the emulator stand-in when asked, then shows Form1, so that Form1_Load runs and
-    /// attaches to it, and reaches Form1's private controls.
+    /// Starts the emulator stand-in, then shows Form1, so that Form1_Load runs and attaches to
+    /// it, and reaches Form1's private controls. Without emulatorFirst, the stand-in is started
+    /// only from the message that Form1_Load shows, whose caption goes to Message, and then Retry
+    /// is pressed.
     /// </summary>
     sealed class Editor : IDisposable
     {
         public readonly Form1 Form = new Form1();
-        readonly Process emulator;
+        public string Message;
+        Process emulator;
 
-        public Editor(bool withEmulator = false)
+        public Editor(bool emulatorFirst = true)
         {
-            if (withEmulator)
+            if (emulatorFirst)
+                StartEmulator();
+            else
             {
-                emulator = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rpcs3"))
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
                 {
-                    UseShellExecute = false,
-                    RedirectStandardInput = true,
-                    RedirectStandardOutput = true
-                });
-                // The stand-in prints its pid once its memory is mapped.
-                emulator.StandardOutput.ReadLine();
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form);
+                    if (box == null)
+                        return;
+                    timer.Dispose();
+                    Message = box.Text;
+                    StartEmulator();
+                    box.Controls.OfType<Button>().Single(b => b.Text == "Retry").PerformClick();
+                };
+                timer.Start();
             }
             Form.Show();
+        }
+
+        void StartEmulator()
+        {
+            emulator = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rpcs3"))
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            });
+            // The stand-in prints its pid once its memory is mapped.
+            emulator.StandardOutput.ReadLine();
         }
 
         /// <summary>The stand-in's bytes at a hex address, as it prints them.</summary>
@@ -70,11 +92,14 @@ public class EditorTests
     }
 
     [Fact]
-    public void StartWithoutEmulatorShowsFirstItemOfEachCombo()
+    public void StartAttachesAfterRetryOnceTheEmulatorRuns()
     {
-        using (var editor = new Editor())
+        using (var editor = new Editor(false))
         {
             Assert.True(editor.Form.Visible);
+            Assert.Equal(editor.Form.Text, editor.Message);
+            editor.Click("metroButton3");
+            Assert.Equal("B8 A2 A7 B2 BD 70 09 07 2C 7F 38 17 00 17 37 52", editor.Read("0x3018E4490", 16));
             Assert.Equal("Hat", editor.Get<ComboBox>("metroComboBox1").Text);
             Assert.Equal("Invisible Head", editor.Get<ComboBox>("metroComboBox2").Text);
             Assert.Equal("Dr Pepper Classic Shirt", editor.Get<ComboBox>("metroComboBox3").Text);
@@ -99,7 +124,7 @@ public class EditorTests
     [Fact]
     public void SetRgbWritesTheChosenPartsColour()
     {
-        using (var editor = new Editor(true))
+        using (var editor = new Editor())
         {
             editor.Get<ComboBox>("metroComboBox1").SelectedItem = "Shirt";
             editor.Get<TextBox>("metroTextBox1").Text = "1";
@@ -115,7 +140,7 @@ public class EditorTests
     [Fact]
     public void SetOtherWritesTheToggles()
     {
-        using (var editor = new Editor(true))
+        using (var editor = new Editor())
         {
             var seed = new Memory.Mem();
             seed.OpenProcess(seed.GetProcIdFromName("rpcs3"));
@@ -132,7 +157,7 @@ public class EditorTests
     [Fact]
     public void SetClothingWritesTheItemForTheChosenGender()
     {
-        using (var editor = new Editor(true))
+        using (var editor = new Editor())
         {
             editor.Get<ComboBox>("metroComboBox3").SelectedItem = "Dr Pepper Hat";
             editor.Get<RadioButton>("metroRadioButton2").Checked = true;
@@ -147,7 +172,7 @@ public class EditorTests
     [Fact]
     public void AppearanceButtonsWriteTheirFloats()
     {
-        using (var editor = new Editor(true))
+        using (var editor = new Editor())
         {
             editor.Get<TabControl>("metroTabControl1").SelectedIndex = 1;
             editor.Click("metroButton4");
