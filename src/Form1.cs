@@ -72,7 +72,9 @@ namespace RPCS3_Character_Editor_REVAMPED
             if (!String.IsNullOrWhiteSpace(metroTextBox1.Text) & !String.IsNullOrWhiteSpace(metroTextBox2.Text) & !String.IsNullOrWhiteSpace(metroTextBox3.Text))
             {
                 // Commas become dots, so "0,5" and "0.5" both parse as 0.5 under the invariant
-                // culture. The double is then narrowed to float, so 9999999999 becomes 1e10.
+                // culture, and text that isn't a number writes nothing. The double is then
+                // narrowed to float, so 9999999999 becomes 1e10.
+                if (!double.TryParse(metroTextBox1.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out _) || !double.TryParse(metroTextBox2.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out _) || !double.TryParse(metroTextBox3.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out _)) { return; }
                 float red_colorvalue = (float)(Convert.ToDouble(metroTextBox1.Text.Replace(",", "."), CultureInfo.InvariantCulture));
                 float green_colorvalue = (float)(Convert.ToDouble(metroTextBox2.Text.Replace(",", "."), CultureInfo.InvariantCulture));
                 float blue_colorvalue = (float)(Convert.ToDouble(metroTextBox3.Text.Replace(",", "."), CultureInfo.InvariantCulture));
@@ -353,15 +355,16 @@ namespace RPCS3_Character_Editor_REVAMPED
         }
 
         /// <summary>
-        /// The button reads Set Fatness. Blank text is skipped; otherwise the text is parsed as in
-        /// Set RGB, narrowed to float and written as four reversed bytes, so 2 becomes 40 00 00 00.
+        /// The button reads Set Fatness. Blank text, or text that isn't a number, is skipped;
+        /// otherwise the text is parsed as in Set RGB, narrowed to float and written as four
+        /// reversed bytes, so 2 becomes 40 00 00 00.
         /// </summary>
         private void metroButton4_Click(object sender, EventArgs e)
 
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox4.Text))
             {
-                var number = Convert.ToDouble(metroTextBox4.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox4.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 mem.WriteBytes("0x330060070", bytes, "");
@@ -377,7 +380,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox5.Text))
             {
-                var number = Convert.ToDouble(metroTextBox5.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox5.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 mem.WriteBytes("0x330060074", bytes, "");
@@ -391,7 +394,7 @@ namespace RPCS3_Character_Editor_REVAMPED
             {
                 // Parsing and byte reversal match the other appearance handlers, so 0.5 is written
                 // as 3F 00 00 00.
-                var number = Convert.ToDouble(metroTextBox7.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox7.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 mem.WriteBytes("0x33006008C", bytes, "");
@@ -404,7 +407,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox8.Text))
             {
-                var number = Convert.ToDouble(metroTextBox8.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox8.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 // The chin float sits at 0x3300600A4, apart from the run of mouth floats that ends
@@ -419,7 +422,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox9.Text))
             {
-                var number = Convert.ToDouble(metroTextBox9.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox9.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 // Mouth width, smile and fullness are three consecutive floats at 0x94, 0x98 and
@@ -434,7 +437,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox10.Text))
             {
-                var number = Convert.ToDouble(metroTextBox10.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox10.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 // Eye width and eye height are adjacent, at 0x3300600B0 and 0x3300600B4.
@@ -448,7 +451,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox6.Text))
             {
-                var number = Convert.ToDouble(metroTextBox6.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox6.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 mem.WriteBytes("0x3300600B4", bytes, "");
@@ -461,7 +464,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox11.Text))
             {
-                var number = Convert.ToDouble(metroTextBox11.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox11.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 // Nose width sits four bytes before nose length, which is at 0x33006008C.
@@ -474,7 +477,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox15.Text))
             {
-                var number = Convert.ToDouble(metroTextBox15.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox15.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 // Four-byte reversed float, written to the slot between mouth width and mouth
@@ -489,7 +492,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox13.Text))
             {
-                var number = Convert.ToDouble(metroTextBox13.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox13.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 // Brow height is the fourth float of the 0x330060070 run, after fatness,
@@ -507,7 +510,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox12.Text))
             {
-                var number = Convert.ToDouble(metroTextBox12.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox12.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 mem.WriteBytes("0x330060078", bytes, "");
@@ -521,7 +524,7 @@ namespace RPCS3_Character_Editor_REVAMPED
         {
             if (!String.IsNullOrWhiteSpace(metroTextBox14.Text))
             {
-                var number = Convert.ToDouble(metroTextBox14.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                if (!double.TryParse(metroTextBox14.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) { return; }
                 byte[] bytes = BitConverter.GetBytes((float)number);
                 Array.Reverse(bytes, 0, bytes.Length);
                 mem.WriteBytes("0x33006009C", bytes, "");
