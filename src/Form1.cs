@@ -74,10 +74,10 @@ namespace RPCS3_Character_Editor_REVAMPED
                 // Commas become dots, so "0,5" and "0.5" both parse as 0.5 under the invariant
                 // culture, and text that isn't a number writes nothing. The double is then
                 // narrowed to float, so 9999999999 becomes 1e10.
-                if (!double.TryParse(metroTextBox1.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out _) || !double.TryParse(metroTextBox2.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out _) || !double.TryParse(metroTextBox3.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out _)) { return; }
-                float red_colorvalue = (float)(Convert.ToDouble(metroTextBox1.Text.Replace(",", "."), CultureInfo.InvariantCulture));
-                float green_colorvalue = (float)(Convert.ToDouble(metroTextBox2.Text.Replace(",", "."), CultureInfo.InvariantCulture));
-                float blue_colorvalue = (float)(Convert.ToDouble(metroTextBox3.Text.Replace(",", "."), CultureInfo.InvariantCulture));
+                if (!double.TryParse(metroTextBox1.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var red) || !double.TryParse(metroTextBox2.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var green) || !double.TryParse(metroTextBox3.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out var blue)) { return; }
+                float red_colorvalue = (float)red;
+                float green_colorvalue = (float)green;
+                float blue_colorvalue = (float)blue;
                 // BitConverter gives the little-endian order of the Windows host, and reversing
                 // gives big-endian order: 1.0f goes from 00 00 80 3F to 3F 80 00 00.
                 byte[] red_bytes = BitConverter.GetBytes(red_colorvalue);
