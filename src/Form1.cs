@@ -82,7 +82,7 @@ namespace RPCS3_Character_Editor_REVAMPED
                 // gives big-endian order: 1.0f goes from 00 00 80 3F to 3F 80 00 00.
                 byte[] red_bytes = BitConverter.GetBytes(red_colorvalue);
                 Array.Reverse(red_bytes, 0, red_bytes.Length);
-                float name = BitConverter.ToSingle(red_bytes, 0);
+                red_colorvalue = BitConverter.ToSingle(red_bytes, 0);
                 byte[] green_bytes = BitConverter.GetBytes(green_colorvalue);
                 Array.Reverse(green_bytes, 0, green_bytes.Length);
                 green_colorvalue = BitConverter.ToSingle(green_bytes, 0);
